@@ -1,7 +1,6 @@
 using System.Diagnostics;
 using System.ComponentModel;
 using System.CodeDom.Compiler;
-using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Configuration;
 namespace IDCounterTool
